@@ -325,8 +325,8 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// A column's SQL Server type comes from its declared type; an expression's, from its
-        /// first value.
+        /// A column's SQL Server type, without its length or scale, comes from its declared type;
+        /// an expression's, from its first value.
         /// </summary>
         static string ColumnType(string declared, IEnumerable<object> values)
         {
@@ -335,7 +335,7 @@ namespace SqlServerStandIn
             {
                 if (declared.StartsWith(type))
                 {
-                    return type == "numeric" ? "decimal" + declared.Substring(7) : type == "real" ? "float" : declared;
+                    return type == "numeric" ? "decimal" : type == "real" ? "float" : type;
                 }
             }
             if (declared != "")
@@ -356,14 +356,16 @@ namespace SqlServerStandIn
                 rows.Add(row);
             }
             string[] types = new string[reader.FieldCount];
+            int[] scales = new int[reader.FieldCount];
             w.Write((byte)0x81);
             w.Write((ushort)types.Length);
             for (int i = 0; i < types.Length; i++)
             {
                 types[i] = ColumnType(reader.GetDataTypeName(i), rows.Select(row => row[i]));
+                scales[i] = Scale(reader.GetDataTypeName(i));
                 w.Write(0u); // user type
                 w.Write((ushort)0x0001); // nullable
-                WriteTypeInfo(w, types[i]);
+                WriteTypeInfo(w, types[i], scales[i]);
                 w.Write(BVarChar(reader.GetName(i)));
             }
             foreach (object[] row in rows)
@@ -371,7 +373,7 @@ namespace SqlServerStandIn
                 w.Write((byte)0xD1);
                 for (int i = 0; i < types.Length; i++)
                 {
-                    WriteValue(w, types[i], row[i]);
+                    WriteValue(w, types[i], scales[i], row[i]);
                 }
             }
             return rows.Count;
@@ -383,16 +385,16 @@ namespace SqlServerStandIn
             return m.Success ? int.Parse(m.Groups[1].Value) : 0;
         }
 
-        static void WriteTypeInfo(BinaryWriter w, string type)
+        static void WriteTypeInfo(BinaryWriter w, string type, int scale)
         {
-            switch (Regex.Match(type, @"^\w+").Value)
+            switch (type)
             {
                 case "bigint": w.Write(new byte[] { 0x26, 8 }); break;
                 case "int": w.Write(new byte[] { 0x26, 4 }); break;
                 case "bit": w.Write(new byte[] { 0x68, 1 }); break;
                 case "float": w.Write(new byte[] { 0x6D, 8 }); break;
                 case "datetime": w.Write(new byte[] { 0x6F, 8 }); break;
-                case "decimal": w.Write(new byte[] { 0x6A, 17, 38, (byte)Scale(type) }); break;
+                case "decimal": w.Write(new byte[] { 0x6A, 17, 38, (byte)scale }); break;
                 default:
                     w.Write((byte)0xE7);
                     w.Write((ushort)0xFFFF); // nvarchar(max)
@@ -401,12 +403,11 @@ namespace SqlServerStandIn
             }
         }
 
-        static void WriteValue(BinaryWriter w, string type, object value)
+        static void WriteValue(BinaryWriter w, string type, int scale, object value)
         {
-            string kind = Regex.Match(type, @"^\w+").Value;
             if (value is DBNull)
             {
-                if (kind == "nvarchar")
+                if (type == "nvarchar")
                 {
                     w.Write(ulong.MaxValue);
                 }
@@ -416,7 +417,7 @@ namespace SqlServerStandIn
                 }
                 return;
             }
-            switch (kind)
+            switch (type)
             {
                 case "bigint": w.Write((byte)8); w.Write(Convert.ToInt64(value)); break;
                 case "int": w.Write((byte)4); w.Write(Convert.ToInt32(value)); break;
@@ -429,7 +430,6 @@ namespace SqlServerStandIn
                     w.Write(date.TimeTicks);
                     break;
                 case "decimal":
-                    int scale = Scale(type);
                     decimal number = Math.Round(Convert.ToDecimal(value, CultureInfo.InvariantCulture), scale);
                     int[] bits = decimal.GetBits(decimal.Truncate(Math.Abs(number) * (decimal)Math.Pow(10, scale)));
                     w.Write((byte)17);
