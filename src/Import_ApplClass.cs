@@ -19,9 +19,11 @@ namespace SolvoRio.BRINENOPortSys.Import_BaseClass
         /// </summary>
         public static List<T> FindByFilter<T>(Func<T, bool> find) where T : class
         {
-            ImportLayerDataContext db = new ImportLayerDataContext(Import_TableInfo.KPCPORTSYS_DB);
-            List<T> result = db.GetTable<T>().Where(find).ToList();
-            return result;
+            using (ImportLayerDataContext db = new ImportLayerDataContext(Import_TableInfo.KPCPORTSYS_DB))
+            {
+                List<T> result = db.GetTable<T>().Where(find).ToList();
+                return result;
+            }
         }
 
         /// <summary>
@@ -111,9 +113,11 @@ namespace SolvoRio.BRINENOPortSys.Import_BaseClass
         /// </summary>
         public static T FindUnique<T>(Func<T, bool> find) where T : class
         {
-            ImportLayerDataContext DB = new ImportLayerDataContext(Import_TableInfo.KPCPORTSYS_DB);
-            T result = DB.GetTable<T>().FirstOrDefault<T>(find);
-            return result;
+            using (ImportLayerDataContext DB = new ImportLayerDataContext(Import_TableInfo.KPCPORTSYS_DB))
+            {
+                T result = DB.GetTable<T>().FirstOrDefault<T>(find);
+                return result;
+            }
         }
     }
 }
