@@ -54,7 +54,6 @@ namespace SolvoRio.BRINENOPortSys.Import_BaseClass
         /// </summary>
         public bool SaveRecord(Entity_FieldName MyEntity, CustomsRelease_Hold tableInfo, String EditMode, ref String mErrorMsg)
         {
-            Boolean myBoolean = false;
             try
             {
                 // Fields must be copied before the insert or update, because both persist
@@ -79,12 +78,12 @@ namespace SolvoRio.BRINENOPortSys.Import_BaseClass
                 {
                     Import_ApplClass.Update<CustomsRelease_Hold>(tableInfo);
                 }
-                return myBoolean = true;
+                return true;
             }
             catch (Exception ex)
             {
                 mErrorMsg += "Error UpdateCustomsRelease_Hold:" + ex.Message + " " + ex.StackTrace + ".";
-                return myBoolean;
+                return false;
             }
           
         }

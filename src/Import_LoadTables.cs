@@ -26,7 +26,6 @@ namespace SolvoRio.BRINENOPortSys.Import_BaseClass
         public static bool DischargeList(ref DBConnect_Value DBParameter)
         {
             String DBQuery;
-            Boolean yBoolean;
 
             // GROUP BY over every selected column acts as DISTINCT. CoprarHdr is keyed on scn plus
             // refno, so one SCN with three messages would otherwise give three rows.
@@ -38,8 +37,7 @@ namespace SolvoRio.BRINENOPortSys.Import_BaseClass
                            " GROUP BY C.scn, M.internal_scn, C.voyno, C.vesselname, M.eta, M.etd, C.trx_type, M.open_date, M.closing_date " +
                            " ORDER BY C.scn ";
 
-            yBoolean = DBParameter.DBConnect.GetTableRecords(Import_TableInfo.CoprarHdr, DBQuery, ref DBParameter.DBDataset);
-            return yBoolean;
+            return DBParameter.DBConnect.GetTableRecords(Import_TableInfo.CoprarHdr, DBQuery, ref DBParameter.DBDataset);
         }
 
         /// <summary>
@@ -49,7 +47,6 @@ namespace SolvoRio.BRINENOPortSys.Import_BaseClass
         public static bool CoprarList(ref DBConnect_Value DBParameter)
         {
             String DBQuery;
-            Boolean yBoolean;
 
             DBQuery = "SELECT C.scn, C.voyno, C.vesselname, M.eta, M.etd, C.trx_type " +
                            " FROM " + Import_TableInfo.CoprarHdr + " C " +
@@ -59,8 +56,7 @@ namespace SolvoRio.BRINENOPortSys.Import_BaseClass
                            " GROUP BY C.scn, C.voyno, C.vesselname, M.eta, M.etd, C.trx_type " +
                            " ORDER BY C.scn ";
 
-            yBoolean = DBParameter.DBConnect.GetTableRecords(Import_TableInfo.CoprarHdr, DBQuery, ref DBParameter.DBDataset);
-            return yBoolean;
+            return DBParameter.DBConnect.GetTableRecords(Import_TableInfo.CoprarHdr, DBQuery, ref DBParameter.DBDataset);
         }
 
     }

@@ -12,7 +12,6 @@ namespace SolvoRio.BRINENOPortSys.CMS_DBFS
 
         public bool xGet_ImportManifest(ref DBConnect_Value _DBLayer, String SCN_No)
         {
-            bool sucess = false;
             String DBQuery;
 
             // Single quotes are doubled, so an SCN such as O'X stays inside the literal. A null
@@ -23,8 +22,7 @@ namespace SolvoRio.BRINENOPortSys.CMS_DBFS
                             " INNER JOIN KPCEGATEWAY.dbo.master_scn s ON iCT.scn_no = s.scn_no " +
                             " where iCT.SCN_No = '" + (SCN_No ?? "").Replace("'", "''") + "' and Decl_Type ='23'";
 
-            sucess = OpenTable("eManifest", DBQuery, ref _DBLayer.DBDataset);
-            return sucess;
+            return OpenTable("eManifest", DBQuery, ref _DBLayer.DBDataset);
         }
         
      }
