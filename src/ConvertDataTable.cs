@@ -51,8 +51,7 @@ namespace SolvoRio.BRINENOPortSys.Import_BaseClass
                 {
                     // Null property values become DBNull.Value, because a DataRow cell does not
                     // accept a CLR null.
-                    dr[pi.Name] = pi.GetValue(rec, null) == null ? DBNull.Value : pi.GetValue
-                    (rec, null);
+                    dr[pi.Name] = pi.GetValue(rec, null) == null ? DBNull.Value : pi.GetValue(rec, null);
                 }
 
                 dtReturn.Rows.Add(dr);

@@ -13,7 +13,7 @@ namespace SolvoRio.BRINENOPortSys.Import_BaseClass
     public class COPRARHdr_BaseClass
     {
         public struct Entity_FieldName
-                {
+        {
             public String scn;
             public DateTime eta;
             public DateTime etd;

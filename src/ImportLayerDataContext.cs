@@ -16,32 +16,32 @@ namespace SolvoRio.BRINENOPortSys.Import_BaseClass
     [global::System.Data.Linq.Mapping.DatabaseAttribute(Name = "KPCPORTSYS_HIS")]
     public class ImportLayerDataContext : System.Data.Linq.DataContext
     {
-       /// <summary>
-       /// Attribute mapping is built once and shared by every context instance, so reading the
-       /// entity attributes is not repeated per call.
-       /// </summary>
-       private static System.Data.Linq.Mapping.MappingSource mappingSource = new AttributeMappingSource();
-       public ImportLayerDataContext(string connection) :
-          base(connection, mappingSource)
-          {
-          }
-       public ImportLayerDataContext(System.Data.IDbConnection connection) :
-          base(connection, mappingSource)
-          {
-          }
-      public ImportLayerDataContext(string connection, System.Data.Linq.Mapping.MappingSource mappingSource) :
-          base(connection, mappingSource)
-          {
-          }
-      public ImportLayerDataContext(System.Data.IDbConnection connection, System.Data.Linq.Mapping.MappingSource mappingSource) :
-          base(connection, mappingSource)
-          {
-          }
+        /// <summary>
+        /// Attribute mapping is built once and shared by every context instance, so reading the
+        /// entity attributes is not repeated per call.
+        /// </summary>
+        private static System.Data.Linq.Mapping.MappingSource mappingSource = new AttributeMappingSource();
+        public ImportLayerDataContext(string connection) :
+            base(connection, mappingSource)
+        {
+        }
+        public ImportLayerDataContext(System.Data.IDbConnection connection) :
+            base(connection, mappingSource)
+        {
+        }
+        public ImportLayerDataContext(string connection, System.Data.Linq.Mapping.MappingSource mappingSource) :
+            base(connection, mappingSource)
+        {
+        }
+        public ImportLayerDataContext(System.Data.IDbConnection connection, System.Data.Linq.Mapping.MappingSource mappingSource) :
+            base(connection, mappingSource)
+        {
+        }
 
-      /// <summary>
-      /// Table accessors. Each returns a new query root over the context, with no cached data.
-      /// </summary>
-      public System.Data.Linq.Table<CoprarHdr> CoprarHdrs
+        /// <summary>
+        /// Table accessors. Each returns a new query root over the context, with no cached data.
+        /// </summary>
+        public System.Data.Linq.Table<CoprarHdr> CoprarHdrs
         {
             get
             {

@@ -7,7 +7,7 @@ namespace SolvoRio.BRINENOPortSys.CMS_DBFS
     /// <summary>
     /// Raw SQL access to the manifest database through the SqlBaseLib OpenTable helper.
     /// </summary>
-    public class ImportTable_DBClass: SqlBaseLib
+    public class ImportTable_DBClass : SqlBaseLib
     {
 
         public bool xGet_ImportManifest(ref DBConnect_Value _DBLayer, String SCN_No)
@@ -24,6 +24,5 @@ namespace SolvoRio.BRINENOPortSys.CMS_DBFS
 
             return OpenTable("eManifest", DBQuery, ref _DBLayer.DBDataset);
         }
-        
-     }
+    }
 }
