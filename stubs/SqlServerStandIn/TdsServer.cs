@@ -40,11 +40,9 @@ namespace SqlServerStandIn
                 if (!File.Exists(file))
                 {
                     using (SqliteConnection db = new SqliteConnection("Data Source=" + file))
-                    using (SqliteCommand command = db.CreateCommand())
                     {
                         db.Open();
-                        command.CommandText = DboSchema.Replace(File.ReadAllText(script), "");
-                        command.ExecuteNonQuery();
+                        Run(db, File.ReadAllText(script), null);
                     }
                 }
                 databaseFiles[name] = file;
